@@ -853,7 +853,7 @@ namespace AutoMate.Communications.Client
 
         public SendFileFragmentResponseMessage SendFileFragmentRequest(SendFileFragmentRequestMessage Request, string SessionID)
         {
-            SendFileFragmentResponseMessage response = null;
+            SendFileFragmentResponseMessage response = new SendFileFragmentResponseMessage();
             try
             {
                 string msiToExec = String.Empty;
@@ -895,6 +895,7 @@ namespace AutoMate.Communications.Client
                         writer.Dispose();
                     }
                 }
+                response.ResponseResult = true;
             }
             catch (Exception ex)
             {
@@ -1525,11 +1526,6 @@ namespace AutoMate.Communications.Client
                     if (responseType != null)
                     {
                         response = ObjectFromJson(responseString, responseType);
-                    }
-                    else
-                    {
-                        // kick off async call back to server 
-                        client.UploadStringAsync(new Uri(ServerBaseUrl + urlSuffix), responsbytes);
                     }
                     lock (httpFaultsLock) { consecutiveHttpFaults = 0; }
                     return response;
