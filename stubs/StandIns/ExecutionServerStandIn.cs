@@ -13,12 +13,14 @@ using AutoMate.Messages.WCF;
 namespace StandIns
 {
 	/// <summary>
-	/// A request the stand-in received: its path and the message read back from its JSON (null for a body-less poll or ping).
+	/// A request a stand-in received: its path (the operation's name for the management server), the message read
+	/// back from it (null for a body-less poll or ping) and the session it named, where the call names one apart.
 	/// </summary>
 	public class ReceivedRequest
 	{
 		public string Path { get; set; }
 		public MessageBase Message { get; set; }
+		public string SessionID { get; set; }
 	}
 
 	/// <summary>
