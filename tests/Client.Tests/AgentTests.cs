@@ -197,15 +197,20 @@ namespace AutoMate.Communications.Client.Tests
 		#endregion
 
 		#region E6 File transfer and E7 Agent upgrade
+		/// <summary>
+		/// Sends the file in fragments in the given order, each once the agent has answered the one before.
+		/// </summary>
 		private void SendFile(string name, byte[] content, int fragmentSize, IEnumerable<int> order)
 		{
 			int total = (content.Length + fragmentSize - 1) / fragmentSize;
+			int answered = 0;
 			foreach (int i in order)
 			{
 				byte[] part = content.Skip(i * fragmentSize).Take(fragmentSize).ToArray();
 				m_Server.Queue(m_SessionID, new SendFileFragmentRequestMessage { ConnectionID = m_SessionID, Filename = name, FragmentID = i, TotalFragments = total, Base64Bytes = Convert.ToBase64String(part) });
+				answered++;
+				Wait.For(() => ReceivedAt("/filefragments/async/responsetosend").Count(r => ((ResponseMessageBase)r.Message).ResponseResult) == answered, "the fragment's answer");
 			}
-			Wait.For(() => ReceivedAt("/filefragments/async/responsetosend").Count(r => ((ResponseMessageBase)r.Message).ResponseResult) == total, "an answer per fragment");
 		}
 
 		[Fact]
