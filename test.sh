@@ -23,4 +23,5 @@ else
 	rm "$trusted.new"
 fi
 
-dotnet test BPAClient.slnx "$@"
+dotnet build BPAClient.slnx
+dotnet test BPAClient.slnx --no-build "$@"
