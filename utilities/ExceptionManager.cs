@@ -35,7 +35,7 @@ namespace AutoMate.Utilities.v11
 
 		public static void HandleException(string source, Exception ex)
 		{
-			StringManager.GuardedWriteToEventLog(source, Describe(ex), EventLogEntryType.Error);
+			HandleServerException(source, ex);
 		}
 
 		/// <summary>
