@@ -43,11 +43,6 @@ namespace AutoMate.Communications.Client.Tests
 			if (m_Server != null) m_Server.Dispose();
 		}
 
-		private List<ReceivedRequest> ReceivedAt(string path)
-		{
-			return m_Server.Received.Where(r => r.Path == path).ToList();
-		}
-
 		#region E1 Connect
 		[Fact]
 		public void OpenPingsThePlainEndpoint()
@@ -56,7 +51,7 @@ namespace AutoMate.Communications.Client.Tests
 
 			Assert.Equal(ProxyState.Opened, m_Proxy.ProxyState);
 			Assert.Equal(string.Format("http://127.0.0.1:{0}/BPAExecutionServer", m_Port), m_Proxy.ServerBaseUrl);
-			Assert.Single(ReceivedAt("/ping"));
+			Assert.Single(m_Server.Received.At("/ping"));
 		}
 
 		[Fact]
@@ -88,9 +83,9 @@ namespace AutoMate.Communications.Client.Tests
 			Assert.False(string.IsNullOrEmpty(response.ConnectionID));
 			Assert.False(string.IsNullOrEmpty(response.AgentID));
 			Assert.Equal("agent secret", response.AgentProperties.Password);
-			OpenSessionRequestMessage sent = (OpenSessionRequestMessage)ReceivedAt("/session/open").Single().Message;
+			OpenSessionRequestMessage sent = (OpenSessionRequestMessage)m_Server.Received.At("/session/open").Single().Message;
 			Assert.Equal(Environment.UserName, sent.OSUser);
-			Wait.For(() => ReceivedAt("/agent/messages/get").Count >= 2, "polling");
+			Wait.For(() => m_Server.Received.At("/agent/messages/get").Count >= 2, "polling");
 		}
 		#endregion
 
@@ -105,7 +100,7 @@ namespace AutoMate.Communications.Client.Tests
 
 			Assert.Equal(AuthenticationResult.Authenticated, response.AuthenticationResult);
 			Assert.Equal("agent secret", response.AgentProperties.Password);
-			Assert.Equal(m_SessionID, ReceivedAt("/session/authenticate").Single().Message.ConnectionID);
+			Assert.Equal(m_SessionID, m_Server.Received.At("/session/authenticate").Single().Message.ConnectionID);
 			Wait.For(() => m_Client.Has("AuthenticateResponseAsync"), "the async answer");
 			AuthenticateResponseMessage async = (AuthenticateResponseMessage)m_Client.Of("AuthenticateResponseAsync").Single();
 			Assert.Equal(AuthenticationResult.Authenticated, async.AuthenticationResult);
@@ -135,7 +130,7 @@ namespace AutoMate.Communications.Client.Tests
 			Wait.For(() => callbacks.All(m_Client.Has), "every async answer");
 			Assert.All(callbacks, c => Assert.Equal(m_SessionID, m_Client.Of(c).Single().ConnectionID));
 			string[] asyncPaths = { "/trigger/async/get", "/trigger/async/notifyoffiring", "/task/async/runcompleted", "/process/async/runcompleted", "/instance/async/responsetoupdatestatus" };
-			Assert.All(asyncPaths, p => Assert.Equal(m_SessionID, ReceivedAt(p).Single().Message.ConnectionID));
+			Assert.All(asyncPaths, p => Assert.Equal(m_SessionID, m_Server.Received.At(p).Single().Message.ConnectionID));
 		}
 		#endregion
 
@@ -165,9 +160,9 @@ namespace AutoMate.Communications.Client.Tests
 			}
 			m_Server.Queue(m_SessionID, new UpdateTriggerOnAgentRequestMessage { ConnectionID = m_SessionID, Triggers = new List<TriggerConstruct> { new TriggerConstruct(), new TriggerConstruct() } });
 
-			Wait.For(() => commands.All(c => ReceivedAt(c.Item3).Count == 1) && ReceivedAt("/trigger/async/responsetoupdate").Count == 1, "every answer");
+			Wait.For(() => commands.All(c => m_Server.Received.At(c.Item3).Count == 1) && m_Server.Received.At("/trigger/async/responsetoupdate").Count == 1, "every answer");
 			Assert.All(commands, c => Assert.Single(m_Client.Of(c.Item2)));
-			Assert.All(commands, c => Assert.Equal(m_SessionID, ReceivedAt(c.Item3).Single().Message.ConnectionID));
+			Assert.All(commands, c => Assert.Equal(m_SessionID, m_Server.Received.At(c.Item3).Single().Message.ConnectionID));
 			// once for the request as it came, then once per trigger
 			TriggerConstruct[] seen = m_Client.TriggersSeen.ToArray();
 			Assert.Equal(3, seen.Length);
@@ -185,7 +180,7 @@ namespace AutoMate.Communications.Client.Tests
 			Wait.For(() => m_Client.Has("StopTaskOnAgentRequestAsync"), "the command before it");
 			m_Server.Queue(m_SessionID, new RenameAgentRequestMessage { ConnectionID = m_SessionID });
 
-			Wait.For(() => ReceivedAt("/agent/async/responsetorename").Count == 1, "the command after it");
+			Wait.For(() => m_Server.Received.At("/agent/async/responsetorename").Count == 1, "the command after it");
 		}
 
 		private static AgentPropertiesConstruct Protected(string password)
@@ -209,7 +204,7 @@ namespace AutoMate.Communications.Client.Tests
 				byte[] part = content.Skip(i * fragmentSize).Take(fragmentSize).ToArray();
 				m_Server.Queue(m_SessionID, new SendFileFragmentRequestMessage { ConnectionID = m_SessionID, Filename = name, FragmentID = i, TotalFragments = total, Base64Bytes = Convert.ToBase64String(part) });
 				answered++;
-				Wait.For(() => ReceivedAt("/filefragments/async/responsetosend").Count(r => ((ResponseMessageBase)r.Message).ResponseResult) == answered, "the fragment's answer");
+				Wait.For(() => m_Server.Received.At("/filefragments/async/responsetosend").Count(r => ((ResponseMessageBase)r.Message).ResponseResult) == answered, "the fragment's answer");
 			}
 		}
 
@@ -244,7 +239,7 @@ namespace AutoMate.Communications.Client.Tests
 			Wait.For(() => File.ReadAllLines(record).Length == 4, "the whole record");
 			Assert.Equal(new[] { folder, "AgentUpdater.exe", "AutoMate.Utilities.v11.dll", installer }, File.ReadAllLines(record));
 			Assert.Equal("Update.exe", ((UpgradeAgentRequestMessage)m_Client.Of("UpgradeAgentRequestAsync").Single()).MSIToExecute);
-			Assert.Single(ReceivedAt("/agent/async/responsetoupgrade"));
+			Assert.Single(m_Server.Received.At("/agent/async/responsetoupgrade"));
 		}
 		#endregion
 
@@ -254,8 +249,8 @@ namespace AutoMate.Communications.Client.Tests
 		{
 			Start();
 
-			Wait.For(() => ReceivedAt("/metrics/async/metricsreported").Count >= 2, "two metrics reports", 8000);
-			NotifyOfMetricsReportedRequestMessage report = (NotifyOfMetricsReportedRequestMessage)ReceivedAt("/metrics/async/metricsreported").Last().Message;
+			Wait.For(() => m_Server.Received.At("/metrics/async/metricsreported").Count >= 2, "two metrics reports", 8000);
+			NotifyOfMetricsReportedRequestMessage report = (NotifyOfMetricsReportedRequestMessage)m_Server.Received.At("/metrics/async/metricsreported").Last().Message;
 			Assert.Equal(m_SessionID, report.ConnectionID);
 			Assert.Equal(MetricsSource.AutomateAgent, report.MetricsSource);
 			Assert.True(report.Metrics.FreeRAM > 0);
@@ -273,7 +268,7 @@ namespace AutoMate.Communications.Client.Tests
 
 			File.AppendAllLines(log, new[] { "2026-03-04T05:06:07.089Z,c1,i1,name,x,fn,12,step" });
 			Thread.Sleep(3000);
-			Assert.Empty(ReceivedAt("/logging/async/steploggingevent"));
+			Assert.Empty(m_Server.Received.At("/logging/async/steploggingevent"));
 
 			m_Proxy.AuthenticateRequestAsync(new AuthenticateRequestMessage(), m_SessionID);
 			Wait.For(() => m_Client.Has("AuthenticateResponseAsync"), "step logging enabled");
@@ -284,8 +279,8 @@ namespace AutoMate.Communications.Client.Tests
 				"2026-03-04T05:06:08.000Z,c1,i1,name,x,fn,notanumber,step",
 			});
 
-			Wait.For(() => ReceivedAt("/logging/async/steploggingevent").Count > 0, "the step logging event");
-			NotifyOfStepLoggingEventRequestMessage posted = (NotifyOfStepLoggingEventRequestMessage)ReceivedAt("/logging/async/steploggingevent").Single().Message;
+			Wait.For(() => m_Server.Received.At("/logging/async/steploggingevent").Count > 0, "the step logging event");
+			NotifyOfStepLoggingEventRequestMessage posted = (NotifyOfStepLoggingEventRequestMessage)m_Server.Received.At("/logging/async/steploggingevent").Single().Message;
 			InstanceConstruct instance = posted.StepInstances.Single();
 			Assert.Equal(m_SessionID, posted.ConnectionID);
 			Assert.Equal(new DateTime(2026, 3, 4, 5, 6, 7, 89, DateTimeKind.Utc), instance.LastChanged.ToUniversalTime());
@@ -319,7 +314,7 @@ namespace AutoMate.Communications.Client.Tests
 			CloseSessionResponseMessage response = m_Proxy.CloseSessionRequest(new CloseSessionRequestMessage());
 
 			Assert.Equal(m_SessionID, response.ConnectionID);
-			Assert.Equal(m_SessionID, ((CloseSessionRequestMessage)ReceivedAt("/session/close").Single().Message).SessionID);
+			Assert.Equal(m_SessionID, ((CloseSessionRequestMessage)m_Server.Received.At("/session/close").Single().Message).SessionID);
 			AssertNothingMoreArrives();
 			m_Proxy.OpenSessionRequest(new OpenSessionRequestMessage());
 			m_Proxy.Dispose();

@@ -46,11 +46,6 @@ namespace AutoMate.Communications.Client.Tests
 			if (m_Server != null) m_Server.Dispose();
 		}
 
-		private List<ReceivedRequest> ReceivedAt(string operation)
-		{
-			return m_Server.Received.Where(r => r.Path == operation).ToList();
-		}
-
 		#region M1 Connect
 		[Fact]
 		public void OpenProbesThePlainEndpointAndCloseClosesIt()
@@ -58,7 +53,7 @@ namespace AutoMate.Communications.Client.Tests
 			Start(openSession: false);
 
 			Assert.Equal(ProxyState.Opened, m_Proxy.ProxyState);
-			Assert.Null(ReceivedAt("CloseSessionRequest").Single().Message);
+			Assert.Null(m_Server.Received.At("CloseSessionRequest").Single().Message);
 			m_Proxy.Close();
 			Assert.Equal(ProxyState.Closed, m_Proxy.ProxyState);
 		}
@@ -119,7 +114,7 @@ namespace AutoMate.Communications.Client.Tests
 			Assert.Equal("agent secret", response.AgentProperties.Password);
 			Wait.For(() => m_Client.Has("OpenSessionResponseAsync"), "the async answer");
 			Assert.Equal("agent secret", ((OpenSessionResponseMessage)m_Client.Of("OpenSessionResponseAsync").Single()).AgentProperties.Password);
-			Assert.All(ReceivedAt("OpenSessionRequest"), r =>
+			Assert.All(m_Server.Received.At("OpenSessionRequest"), r =>
 			{
 				OpenSessionRequestMessage sent = (OpenSessionRequestMessage)r.Message;
 				Assert.NotEqual(PASSWORD, sent.Password);
@@ -175,7 +170,7 @@ namespace AutoMate.Communications.Client.Tests
 			}
 
 			Assert.Equal(79, sync);
-			Assert.Equal(2 * 79 + 8, operations.Sum(o => ReceivedAt(o.Name.Replace("RequestAsync", "Request")).Count));
+			Assert.Equal(2 * 79 + 8, operations.Sum(o => m_Server.Received.At(o.Name.Replace("RequestAsync", "Request")).Count));
 		}
 		#endregion
 
@@ -193,8 +188,8 @@ namespace AutoMate.Communications.Client.Tests
 			Assert.Equal("server secret", response.ServerProperties.Password);
 			Wait.For(() => m_Client.Has("ModifyServerPropertiesResponseAsync"), "the async answer");
 			Assert.Equal(holidays, ((ModifyServerPropertiesResponseMessage)m_Client.Of("ModifyServerPropertiesResponseAsync").Single()).ServerProperties.DefaultHolidays);
-			Assert.All(ReceivedAt("ModifyServerPropertiesRequest"), r => Assert.StartsWith("***Compressed***", ((ModifyServerPropertiesRequestMessage)r.Message).ServerProperties.DefaultHolidays));
-			Assert.NotEqual("server secret", ((ModifyServerPropertiesRequestMessage)ReceivedAt("ModifyServerPropertiesRequest").First().Message).ServerProperties.Password);
+			Assert.All(m_Server.Received.At("ModifyServerPropertiesRequest"), r => Assert.StartsWith("***Compressed***", ((ModifyServerPropertiesRequestMessage)r.Message).ServerProperties.DefaultHolidays));
+			Assert.NotEqual("server secret", ((ModifyServerPropertiesRequestMessage)m_Server.Received.At("ModifyServerPropertiesRequest").First().Message).ServerProperties.Password);
 		}
 
 		[Fact]
@@ -208,7 +203,7 @@ namespace AutoMate.Communications.Client.Tests
 			Assert.Equal("p1", response.AgentProperties.Password);
 			Wait.For(() => m_Client.Has("ModifyAgentPropertiesResponseAsync"), "the async answer");
 			Assert.Equal("p2", ((ModifyAgentPropertiesResponseMessage)m_Client.Of("ModifyAgentPropertiesResponseAsync").Single()).AgentProperties.Password);
-			Assert.Equal(new[] { "p1", "p2" }, ReceivedAt("ModifyAgentPropertiesRequest").Select(r => ((ModifyAgentPropertiesRequestMessage)r.Message).AgentProperties.Password).Select(StringManager.DecryptWithMostAdvanced));
+			Assert.Equal(new[] { "p1", "p2" }, m_Server.Received.At("ModifyAgentPropertiesRequest").Select(r => ((ModifyAgentPropertiesRequestMessage)r.Message).AgentProperties.Password).Select(StringManager.DecryptWithMostAdvanced));
 		}
 		#endregion
 
@@ -238,7 +233,7 @@ namespace AutoMate.Communications.Client.Tests
 			Start();
 
 			m_Proxy.ModifyFolderRequestAsync(new ModifyFolderRequestMessage(), "no such session");
-			Wait.For(() => ReceivedAt("ModifyFolderRequest").Count == 1, "the call");
+			Wait.For(() => m_Server.Received.At("ModifyFolderRequest").Count == 1, "the call");
 			// one async call at a time: Mono's WCF client drops the callbacks of overlapping async calls
 			Thread.Sleep(500);
 			m_Proxy.ModifyFolderRequestAsync(new ModifyFolderRequestMessage(), m_SessionID);

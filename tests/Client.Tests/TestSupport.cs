@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using AutoMate.Messages.WCF;
+using StandIns;
 using Xunit;
 
 // The tests share the step log file, the task cache and loopback ports: they run one at a time.
@@ -49,6 +50,17 @@ namespace AutoMate.Communications.Client.Tests
 				}
 				catch (SocketException) { }
 			}
+		}
+	}
+
+	public static class ReceivedRequests
+	{
+		/// <summary>
+		/// What a stand-in received at the path (the operation's name for the management server).
+		/// </summary>
+		public static List<ReceivedRequest> At(this List<ReceivedRequest> received, string path)
+		{
+			return received.Where(r => r.Path == path).ToList();
 		}
 	}
 
