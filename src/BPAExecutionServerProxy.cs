@@ -248,13 +248,13 @@ namespace AutoMate.Communications.Client
 
         /// <summary>
         /// this is not just used for validating a security-enabled url, but also configuring 
-        /// the SSL related things (cert validation bypass) for a subsequent request.
+        /// the SSL related things (certificate validation) for a subsequent request.
         /// </summary>
         private void OpenWithSecurity()
         {
             Debug.WriteLine(string.Format("{0} OpenWithSecurity called", CLASSNAME));
             this.ServerBaseUrl = String.Format("https://{0}:{1}/BPAExecutionServer", m_Host, m_Port + SSL_OFFSET);
-            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => true;
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
             try
             {
                 WebRequest request = WebRequest.Create(this.ServerBaseUrl + "/ping");

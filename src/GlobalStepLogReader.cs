@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 using AutoMate.Utilities.v11;
@@ -82,8 +83,8 @@ namespace AutoMate.Communications.Client
         {
             try
             {
-                string[] separator = { "," };
-                var fields = Line.Split(separator, StringSplitOptions.None);
+                // A comma splits only outside quotes: an even number of quotes follows it.
+                var fields = Regex.Split(Line, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
                 // Only lines that split into exactly eight parts are raised; all others are
                 // dropped silently.
                 if (fields.Length != 8) return;
@@ -110,7 +111,8 @@ namespace AutoMate.Communications.Client
             }
             catch (Exception ex)
             {
-
+                string EventLogEntry = string.Format("{0} ProcessLine() failed on {1}: {2}", CLASSNAME, Line, ex.Message);
+                StringManager.GuardedWriteToEventLog(m_EventLogSourceName, EventLogEntry, EventLogEntryType.Warning);
             }
         }
 

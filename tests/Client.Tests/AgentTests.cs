@@ -25,9 +25,9 @@ namespace AutoMate.Communications.Client.Tests
 		/// <summary>
 		/// Starts the stand-in, then opens the proxy and, when asked, a session, as an agent does.
 		/// </summary>
-		private void Start(bool openSession = true, bool plain = true, bool secure = false, string host = "127.0.0.1")
+		private void Start(bool openSession = true, bool plain = true, bool secure = false, string host = "127.0.0.1", string serverHost = null)
 		{
-			m_Server = new ExecutionServerStandIn(host, m_Port, plain, secure);
+			m_Server = new ExecutionServerStandIn(serverHost ?? host, m_Port, plain, secure);
 			m_Server.Start();
 			m_Proxy = new BPAExecutionServerProxy { Host = host, Port = m_Port, ClientImplementor = m_Client };
 			m_Proxy.Open();
@@ -55,12 +55,13 @@ namespace AutoMate.Communications.Client.Tests
 		}
 
 		[Fact]
-		public void OpenFallsBackToHttpsWhenThePlainPortDoesNotAnswer()
+		public void OpenFallsBackToHttpsWhereTheCertificateValidates()
 		{
-			Start(openSession: false, plain: false, secure: true);
+			Start(openSession: false, plain: false, secure: true, serverHost: "*");
 
+			// the certificate names localhost: the try on 127.0.0.1 fails on the name
 			Assert.Equal(ProxyState.Opened, m_Proxy.ProxyState);
-			Assert.StartsWith(string.Format("https://127.0.0.1:{0}/", m_Port + 15), m_Proxy.ServerBaseUrl);
+			Assert.StartsWith(string.Format("https://localhost:{0}/", m_Port + 15), m_Proxy.ServerBaseUrl);
 		}
 
 		[Fact]
@@ -274,7 +275,7 @@ namespace AutoMate.Communications.Client.Tests
 			Wait.For(() => m_Client.Has("AuthenticateResponseAsync"), "step logging enabled");
 			File.AppendAllLines(log, new[]
 			{
-				"\"2026-03-04T05:06:07.089Z\",\"c1\",\"i1\",\"say \"\"hi\"\"\",x,fn,12,step one",
+				"\"2026-03-04T05:06:07.089Z\",\"c1\",\"i1\",\"say \"\"hi\"\"\",x,fn,12,\"step, one\"",
 				"too,few,fields",
 				"2026-03-04T05:06:08.000Z,c1,i1,name,x,fn,notanumber,step",
 			});
@@ -284,7 +285,7 @@ namespace AutoMate.Communications.Client.Tests
 			InstanceConstruct instance = posted.StepInstances.Single();
 			Assert.Equal(m_SessionID, posted.ConnectionID);
 			Assert.Equal(new DateTime(2026, 3, 4, 5, 6, 7, 89, DateTimeKind.Utc), instance.LastChanged.ToUniversalTime());
-			Assert.Equal(new object[] { "c1", "i1", "say \"hi\"", "fn", 12, "step one" },
+			Assert.Equal(new object[] { "c1", "i1", "say \"hi\"", "fn", 12, "step, one" },
 				new object[] { instance.ConstructID, instance.InstanceID, instance.ConstructName, instance.CurrentFunctionName, instance.CurrentStepNumber, instance.CurrentStepDescription });
 		}
 		#endregion
