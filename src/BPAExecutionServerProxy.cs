@@ -657,7 +657,6 @@ namespace AutoMate.Communications.Client
                 catch (Exception ex)
                 {
                     Debug.WriteLine($"{CLASSNAME} ProcessAgentMessages encounted exception. Ex: {ex.Message}");
-                    HandleHttpFault();
                 }
             }
         }
@@ -875,24 +874,29 @@ namespace AutoMate.Communications.Client
                 if (!File.Exists(boo))
                     FileUtilities.WriteAllBytes(boo, fbytes);
 
-                var files = Directory.GetFiles(path);
-                if (files.Length == Request.TotalFragments)
+                lock (m_FragmentsLock)
                 {
-                    if (!(File.Exists(filepath)))
+                    var files = Directory.GetFiles(path);
+                    if (files.Length == Request.TotalFragments)
                     {
-                        var writer = FileUtilities.OpenWrite(filepath);
-                        byte[] bytes = null;
-                        for (long i = 0; i < Request.TotalFragments; i++)
+                        if (!(File.Exists(filepath)))
                         {
-                            var fragment = Path.Combine(path, $"{Request.Filename}.part{i:D4}");
-                            bytes = FileUtilities.ReadAllBytes(fragment);
-                            writer.Write(bytes, 0, bytes.Length);
-                            FileUtilities.Delete(fragment);
-                        }
+                            using (var writer = FileUtilities.OpenWrite(filepath))
+                            {
+                                byte[] bytes = null;
+                                for (long i = 0; i < Request.TotalFragments; i++)
+                                {
+                                    var fragment = Path.Combine(path, $"{Request.Filename}.part{i:D4}");
+                                    bytes = FileUtilities.ReadAllBytes(fragment);
+                                    writer.Write(bytes, 0, bytes.Length);
+                                    FileUtilities.Delete(fragment);
+                                }
 
-                        writer.Flush();
-                        writer.Close();
-                        writer.Dispose();
+                                writer.Flush();
+                                writer.Close();
+                                writer.Dispose();
+                            }
+                        }
                     }
                 }
                 response.ResponseResult = true;
@@ -1590,6 +1594,7 @@ namespace AutoMate.Communications.Client
         #region Private helper and utility functions
         private void HandleHttpFault()
         {
+            bool disconnected = false;
             lock (httpFaultsLock)
             {
                 consecutiveHttpFaults++;
@@ -1597,13 +1602,18 @@ namespace AutoMate.Communications.Client
                 {
                     firstFault = DateTime.Now;
                 }
+
+                if ((consecutiveHttpFaults >= HTTP_FAULT_THRESHOLD) &&
+                    (((DateTime.Now - firstFault).TotalSeconds > FAULT_TIME_THRESHOLD) &&
+                     (this.ProxyState != ProxyState.Faulted)))
+                {
+                    this.ProxyState = ProxyState.Faulted;
+                    disconnected = true;
+                }
             }
 
-            if ((consecutiveHttpFaults >= HTTP_FAULT_THRESHOLD) &&
-                (((DateTime.Now - firstFault).TotalSeconds > FAULT_TIME_THRESHOLD) &&
-                 (this.ProxyState != ProxyState.Faulted)))
+            if (disconnected)
             {
-                this.ProxyState = ProxyState.Faulted;
                 this.HandleChannelDisconnection();
             }
         }
@@ -1813,7 +1823,7 @@ namespace AutoMate.Communications.Client
         private void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
             var msg = string.Format("Exception in {0}. Type: {1}; Runtime Terminating : {2}; Stack Trace: {3}",
-                            CLASSNAME, e.GetType().ToString(), e.IsTerminating, Environment.StackTrace);
+                            CLASSNAME, e.ExceptionObject.GetType().ToString(), e.IsTerminating, (e.ExceptionObject as Exception)?.StackTrace);
             StringManager.GuardedWriteToEventLog(this.m_EventLogSourceName, msg, EventLogEntryType.Error);
         }
         #endregion
@@ -1866,6 +1876,7 @@ namespace AutoMate.Communications.Client
         private int INITIAL_SEND_TIMEOUT = 30;
         private IBPAExecutionClient m_ClientImplementor = null;
         private readonly object httpFaultsLock = new object();
+        private readonly object m_FragmentsLock = new object();
         private int consecutiveHttpFaults = 0;
         private DateTime firstFault = DateTime.MinValue;
         private string m_Host;
