@@ -893,8 +893,6 @@ namespace AutoMate.Communications.Client
                                 }
 
                                 writer.Flush();
-                                writer.Close();
-                                writer.Dispose();
                             }
                         }
                     }
