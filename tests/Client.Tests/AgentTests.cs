@@ -25,11 +25,11 @@ namespace AutoMate.Communications.Client.Tests
 		/// <summary>
 		/// Starts the stand-in, then opens the proxy and, when asked, a session, as an agent does.
 		/// </summary>
-		private void Start(bool openSession = true, bool plain = true, bool secure = false, string host = "127.0.0.1", string serverHost = null)
+		private void Start(bool openSession = true, bool plain = true, bool secure = false, string serverHost = "127.0.0.1")
 		{
-			m_Server = new ExecutionServerStandIn(serverHost ?? host, m_Port, plain, secure);
+			m_Server = new ExecutionServerStandIn(serverHost, m_Port, plain, secure);
 			m_Server.Start();
-			m_Proxy = new BPAExecutionServerProxy { Host = host, Port = m_Port, ClientImplementor = m_Client };
+			m_Proxy = new BPAExecutionServerProxy { Host = "127.0.0.1", Port = m_Port, ClientImplementor = m_Client };
 			m_Proxy.Open();
 			if (openSession)
 			{
