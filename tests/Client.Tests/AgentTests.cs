@@ -12,7 +12,7 @@ using Xunit;
 namespace AutoMate.Communications.Client.Tests
 {
 	/// <summary>
-	/// Jobs E1-E11: an agent drives BPAExecutionServerProxy against the execution server stand-in.
+	/// An agent drives BPAExecutionServerProxy against the execution server stand-in.
 	/// </summary>
 	public class AgentTests : IDisposable
 	{
@@ -43,7 +43,7 @@ namespace AutoMate.Communications.Client.Tests
 			if (m_Server != null) m_Server.Dispose();
 		}
 
-		#region E1 Connect
+		#region Connect
 		[Fact]
 		public void OpenPingsThePlainEndpoint()
 		{
@@ -73,7 +73,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E2 Open session
+		#region Open session
 		[Fact]
 		public void OpenSessionKeepsTheSessionMakesThePropertiesReadableAndStartsPolling()
 		{
@@ -90,7 +90,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E3 Authenticate
+		#region Authenticate
 		[Fact]
 		public void AuthenticateAnswersSyncAndThroughPolling()
 		{
@@ -109,7 +109,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E4 Agent-to-server calls
+		#region Agent-to-server calls
 		[Fact]
 		public void CallsAnswerSyncAndAsyncEachPostedOnceWithTheSession()
 		{
@@ -135,7 +135,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E5 Server commands
+		#region Server commands
 		[Fact]
 		public void EachCommandReachesItsClientMethodAndItsAnswerItsUrl()
 		{
@@ -192,7 +192,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E6 File transfer and E7 Agent upgrade
+		#region File transfer and agent upgrade
 		/// <summary>
 		/// Sends the file in fragments in the given order, each once the agent has answered the one before.
 		/// </summary>
@@ -244,7 +244,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E8 Metrics
+		#region Metrics
 		[Fact]
 		public void MetricsArePostedWhileASessionIsOpen()
 		{
@@ -259,7 +259,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E9 Step logging
+		#region Step logging
 		[Fact]
 		public void StepLogLinesArePostedAsInstancesWhileStepLoggingIsEnabled()
 		{
@@ -290,7 +290,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E10 Connection loss
+		#region Connection loss
 		[Fact]
 		public void RepeatedFaultsFaultTheProxyAndTellTheClient()
 		{
@@ -303,7 +303,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region E11 Close
+		#region Close
 		[Fact]
 		public void CloseSessionStopsPollingAndShutdownStopsTheTimers()
 		{

@@ -14,7 +14,7 @@ using Xunit;
 namespace AutoMate.Communications.Client.Tests
 {
 	/// <summary>
-	/// Jobs M1-M7: a management console drives BPAManagementServerProxy against the management server stand-in.
+	/// A management console drives BPAManagementServerProxy against the management server stand-in.
 	/// </summary>
 	public class ConsoleTests : IDisposable
 	{
@@ -46,7 +46,7 @@ namespace AutoMate.Communications.Client.Tests
 			if (m_Server != null) m_Server.Dispose();
 		}
 
-		#region M1 Connect
+		#region Connect
 		[Fact]
 		public void OpenProbesThePlainEndpointAndCloseClosesIt()
 		{
@@ -101,7 +101,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region M2 Open session
+		#region Open session
 		[Fact]
 		public void OpenSessionSendsThePasswordEncryptedAndAnswersReadableSyncAndAsync()
 		{
@@ -136,7 +136,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region M3 Every operation
+		#region Every operation
 		[Fact]
 		public void EveryOperationAnswersSyncAndReachesItsCallbackAsync()
 		{
@@ -174,7 +174,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region M4 Server and agent properties
+		#region Server and agent properties
 		[Fact]
 		public void HolidaysTravelPackedAndComeBackReadableSyncAndAsync()
 		{
@@ -207,7 +207,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region M5 Message queue
+		#region Message queue
 		[Fact]
 		public void QueuedNotificationsReachTheClientInTimestampOrderOnePerTimestamp()
 		{
@@ -226,7 +226,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region M6 Async error paths
+		#region Async error paths
 		[Fact]
 		public void AnExceptionOccurredAnswerIsNotHandedOn()
 		{
@@ -255,7 +255,7 @@ namespace AutoMate.Communications.Client.Tests
 		}
 		#endregion
 
-		#region M7 Close session
+		#region Close session
 		[Fact]
 		public void CloseSessionEndsTheSessionSyncAndAsync()
 		{
