@@ -74,7 +74,7 @@ namespace AutoMate.Communications.Client
 		public BPAManagementServerProxy()
 		{
 			//	SMC 7.4 - Request #5190 - Automatically use TLS 1.2.
-			ServicePointManager.SecurityProtocol |= (SecurityProtocolType)(SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13);
+			ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
 
 			ThreadPool.SetMinThreads(Environment.ProcessorCount * 8, Environment.ProcessorCount * 16);
 
@@ -164,8 +164,6 @@ namespace AutoMate.Communications.Client
 			binding.Security.Mode = BasicHttpSecurityMode.None;
 			binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-			InstanceContext context = new InstanceContext(this);
-
 			m_ServiceProxy = null;
 			m_ServiceProxy = new BPAManagementServerHTTPServiceContractClient(binding, endpointAddress);
 
@@ -209,8 +207,6 @@ namespace AutoMate.Communications.Client
 			binding.Security.Mode = BasicHttpSecurityMode.Transport;
 			binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 			
-			InstanceContext context = new InstanceContext(this);
-
 			m_ServiceProxy = null;
 			m_ServiceProxy = new BPAManagementServerHTTPServiceContractClient(binding, endpointAddress);
 
@@ -255,7 +251,7 @@ namespace AutoMate.Communications.Client
 
 			foreach (OperationDescription OD in Proxy.Endpoint.Contract.Operations)
 			{
-				DataContractSerializerOperationBehavior DCSOB = OD.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+				DataContractSerializerOperationBehavior DCSOB = OD.Behaviors.Find<DataContractSerializerOperationBehavior>();
 				if (DCSOB != null)
 				{
 					DCSOB.MaxItemsInObjectGraph = int.MaxValue;
@@ -1559,8 +1555,7 @@ namespace AutoMate.Communications.Client
 		{
 			try
 			{
-				ResponseMessageBase Response = null;
-				Response = EndRequest();
+				ResponseMessageBase Response = EndRequest();
 				
 				SetAsyncResponseThreadName();
 				result.AsyncWaitHandle.Close();
@@ -2863,18 +2858,17 @@ namespace AutoMate.Communications.Client
 		{
 			try
 			{				
-				ResponseMessageBase prb = null;
-				prb = m_ServiceProxy.EndQueryMessageQueueRequest(result);
+				ResponseMessageBase ResponseBase = m_ServiceProxy.EndQueryMessageQueueRequest(result);
 				
 				SetAsyncResponseThreadName();
 				result.AsyncWaitHandle.Close();
 
-				if (prb.ResponseResultType == ResponseResultTypes.ExceptionOccurred)
+				if (ResponseBase.ResponseResultType == ResponseResultTypes.ExceptionOccurred)
 				{
 				}
 				else
 				{
-					QueryMessageQueueResponseMessage Response = (QueryMessageQueueResponseMessage)prb;
+					QueryMessageQueueResponseMessage Response = (QueryMessageQueueResponseMessage)ResponseBase;
 					if (Response.ResponseResult)
 					{
 						List<MessageBase> messages = new List<MessageBase>();
@@ -2898,15 +2892,14 @@ namespace AutoMate.Communications.Client
 							if (!entries.ContainsKey(timestamp)) entries.Add(timestamp, message);
 						}
 
-						Type t = m_ClientImplementor.GetType();
+						Type clientType = m_ClientImplementor.GetType();
 
 						foreach (MessageBase message in entries.Values)
 						{							
 							Type messageType = message.GetType();
 
-							string s = messageType.Name;
-							s = s.Replace("Message", "Async");
-							MethodInfo mi = t.GetMethod(s);
+							string methodName = messageType.Name.Replace("Message", "Async");
+							MethodInfo mi = clientType.GetMethod(methodName);
 
 							try { mi.Invoke(m_ClientImplementor, new object[] { message }); }
 							catch (Exception) { }
