@@ -65,8 +65,8 @@ namespace AutoMate.Communications.Client
             ExceptionManager.SetEventSourceToAgent();
             m_EventLogSourceName = "Automate Enterprise 2022 Agent";
             ThreadPool.SetMinThreads(Environment.ProcessorCount * 8, Environment.ProcessorCount * 16);
-            m_ChannelStateTimer = new Timer(new TimerCallback(HandleChannelStateTimer), null, -1, -1);
-            m_MetricsTimer = new Timer(new TimerCallback(HandleMetricsTimer), null, -1, -1);
+            m_ChannelStateTimer = new Timer(new TimerCallback(HandleChannelStateTimer), null, Timeout.Infinite, Timeout.Infinite);
+            m_MetricsTimer = new Timer(new TimerCallback(HandleMetricsTimer), null, Timeout.Infinite, Timeout.Infinite);
             m_StepInstances = new List<InstanceConstruct>();
             m_GlobalStepLogReader = new GlobalStepLogReader();
             m_GlobalStepLogReader.EventLogSourceName = this.m_EventLogSourceName;
@@ -110,10 +110,10 @@ namespace AutoMate.Communications.Client
                 {
                     this.StopMessageProcessingThread();
                 }
-                catch (Exception schmerp)
+                catch (Exception erp)
                 {
-                    Debug.WriteLine(string.Format("{0}.Shutdown. Exception terminating message processing thread. Ex:{1}", CLASSNAME, schmerp.Message));
-                    ExceptionManager.HandleServerException(this.m_EventLogSourceName, schmerp);
+                    Debug.WriteLine(string.Format("{0}.Shutdown. Exception terminating message processing thread. Ex:{1}", CLASSNAME, erp.Message));
+                    ExceptionManager.HandleServerException(this.m_EventLogSourceName, erp);
                 }
 
                 if (null != m_GlobalStepLogReader)
@@ -128,9 +128,9 @@ namespace AutoMate.Communications.Client
                     this.StopMetricsTimer();
                     this.m_MetricsTimer.Dispose();
                 }
-                catch (Exception hmerp)
+                catch (Exception erp)
                 {
-                    ExceptionManager.HandleServerException(this.m_EventLogSourceName, hmerp);
+                    ExceptionManager.HandleServerException(this.m_EventLogSourceName, erp);
                 }
 
                 try
@@ -138,9 +138,9 @@ namespace AutoMate.Communications.Client
                     this.Close();
                     this.m_ChannelStateTimer.Dispose();
                 }
-                catch (Exception herp)
+                catch (Exception erp)
                 {
-                    ExceptionManager.HandleServerException(m_EventLogSourceName, herp);
+                    ExceptionManager.HandleServerException(m_EventLogSourceName, erp);
                 }
 
                 this.m_ChannelStateTimer = null;
@@ -414,7 +414,7 @@ namespace AutoMate.Communications.Client
             {
                 lock (m_ChannelStateTimer)
                 {
-                    m_ChannelStateTimer.Change(CONNECTION_CHECK_PERIOD, -1);
+                    m_ChannelStateTimer.Change(CONNECTION_CHECK_PERIOD, Timeout.Infinite);
                 }
             }
         }
@@ -425,7 +425,7 @@ namespace AutoMate.Communications.Client
             {
                 lock (m_ChannelStateTimer)
                 {
-                    m_ChannelStateTimer.Change(-1, -1);
+                    m_ChannelStateTimer.Change(Timeout.Infinite, Timeout.Infinite);
                 }
             }
         }
@@ -442,7 +442,7 @@ namespace AutoMate.Communications.Client
             {
                 lock (m_MetricsTimer)
                 {
-                    m_MetricsTimer.Change(METRICS_CHECK_PERIOD, -1);
+                    m_MetricsTimer.Change(METRICS_CHECK_PERIOD, Timeout.Infinite);
                 }
             }
         }
@@ -455,7 +455,7 @@ namespace AutoMate.Communications.Client
                 {
                     lock (m_MetricsTimer)
                     {
-                        m_MetricsTimer.Change(-1, -1);
+                        m_MetricsTimer.Change(Timeout.Infinite, Timeout.Infinite);
                     }
                 }
             }
@@ -501,14 +501,12 @@ namespace AutoMate.Communications.Client
                 Thread.Sleep(HTTP_CALL_INTERVAL); // poll once per second, seems reasonable.
                 try
                 {
-                    QueryAgentMessagesResponseMessage response = null;
-                    response = (QueryAgentMessagesResponseMessage)CallExecutionServer(null, "/agent/messages/get?sessionid="+m_SessionID, typeof(QueryAgentMessagesResponseMessage));
+                    QueryAgentMessagesResponseMessage response = (QueryAgentMessagesResponseMessage)CallExecutionServer(null, "/agent/messages/get?sessionid="+m_SessionID, typeof(QueryAgentMessagesResponseMessage));
                     if (response != null)
                     {
                         if (response.Messages != null)
                         {
-                            List<MessageBase> coll = response.Messages;
-                            foreach (var message in coll)
+                            foreach (var message in response.Messages)
                             {
                                 #region AuthenticateResponseMessage
                                 if (message is AuthenticateResponseMessage)
@@ -571,7 +569,7 @@ namespace AutoMate.Communications.Client
                                     _ = Task.Run(() => PauseTaskOnAgentRequestAsync((PauseTaskOnAgentRequestMessage)message));
                                 }
                                 #endregion
-                                #region ResumeTakOnAgentRequestMessage
+                                #region ResumeTaskOnAgentRequestMessage
                                 else if (message is ResumeTaskOnAgentRequestMessage)
                                 {
                                     _ = Task.Run(() => ResumeTaskOnAgentRequestAsync((ResumeTaskOnAgentRequestMessage)message));
@@ -855,7 +853,6 @@ namespace AutoMate.Communications.Client
             SendFileFragmentResponseMessage response = new SendFileFragmentResponseMessage();
             try
             {
-                string msiToExec = String.Empty;
                 string path = Path.Combine(InfoManager.GetDefaultTaskCachePath(), Request.Filename);
                 //create the directory for this file.
                 string filepath = Path.Combine(path, Request.Filename);
@@ -869,10 +866,10 @@ namespace AutoMate.Communications.Client
                 }
 
                 //write the bytes of the fragment.
-                var boo = Path.Combine(path, $"{Request.Filename}.part{Request.FragmentID:D4}");
+                var fragmentPath = Path.Combine(path, $"{Request.Filename}.part{Request.FragmentID:D4}");
                 byte[] fbytes = Convert.FromBase64String(Request.Base64Bytes);
-                if (!File.Exists(boo))
-                    FileUtilities.WriteAllBytes(boo, fbytes);
+                if (!File.Exists(fragmentPath))
+                    FileUtilities.WriteAllBytes(fragmentPath, fbytes);
 
                 lock (m_FragmentsLock)
                 {
@@ -1516,15 +1513,15 @@ namespace AutoMate.Communications.Client
         {
             try
             {
-                string responsbytes = String.Empty;
+                string requestJson = String.Empty;
                 if (Request != null)
-                    responsbytes = ObjectToJson(Request);
+                    requestJson = ObjectToJson(Request);
 
                 using (var client = new WebClient())
                 {
                     object response = null;
                     InitializeWebClient(client);
-                    string responseString = client.UploadString(ServerBaseUrl + urlSuffix, responsbytes); // Post the data
+                    string responseString = client.UploadString(ServerBaseUrl + urlSuffix, requestJson); // Post the data
                     if (responseType != null)
                     {
                         response = ObjectFromJson(responseString, responseType);
@@ -1794,10 +1791,10 @@ namespace AutoMate.Communications.Client
                     {
                         instance.CurrentStepNumber = Int32.Parse(Params[6] as string);
                     }
-                    catch (Exception boo)
+                    catch (Exception erp)
                     {
                         string mdstr = string.Format("CurrentStepNumber = {0}", (string)Params[6]);
-                        Exception ex = new FormatException(mdstr, boo);
+                        Exception ex = new FormatException(mdstr, erp);
                         ExceptionManager.HandleServerException(m_EventLogSourceName, ex);
                         return;
                     }
